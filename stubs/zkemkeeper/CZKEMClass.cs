@@ -25,7 +25,6 @@ namespace zkemkeeper
 
         public bool Connect_Net(string ip, int port)
         {
-            Disconnect();
             TcpClient tcp = new TcpClient();
             try
             {
