@@ -29,8 +29,8 @@ namespace Setup_Wifi_Info
 
         private void bt_Connect_Click(object sender, EventArgs e)
         {
-            // Only blank fields are rejected here. The port text is converted to an integer
-            // further down without any other check.
+            // Only blank fields are rejected here. A port that is not a number is refused further
+            // down, after the disconnect branch, so it never blocks a disconnect.
             if ((tb_IP.Text.Trim() == "") || (tb_Port.Text.Trim()) == "")
             {
                 MessageBox.Show("IP and Port cannot be null", "Error");
@@ -50,9 +50,16 @@ namespace Setup_Wifi_Info
                 this.Cursor = Cursors.Default;
                 return;
             }
+            int idwPort = 0;
+            if (!int.TryParse(tb_Port.Text, out idwPort))
+            {
+                MessageBox.Show("Port must be a number", "Error");
+                this.Cursor = Cursors.Default;
+                return;
+            }
             // Connect_Net reports success as a bool and bIsConnected stores it directly. A failed
             // attempt therefore also leaves every other handler refusing to run.
-            bIsConnected = axCZKEM1.Connect_Net(tb_IP.Text, Convert.ToInt32(tb_Port.Text));
+            bIsConnected = axCZKEM1.Connect_Net(tb_IP.Text, idwPort);
             if (bIsConnected == true)
             {
                 bt_Connect.Text = "DisConnect";

@@ -87,11 +87,14 @@ namespace Setup_Wifi_Info.Tests
         }
 
         [Fact]
-        public void Connect_WithBlankIPOrNoDevice_ShowsError()
+        public void Connect_WithBlankIPBadPortOrNoDevice_ShowsError()
         {
             form.Controls["tb_IP"].Text = "";
             Assert.Equal("Error", Click("bt_Connect"));
             form.Controls["tb_IP"].Text = "127.0.0.1";
+            form.Controls["tb_Port"].Text = "abc";
+            Assert.Equal("Error", Click("bt_Connect"));
+            Assert.Equal(Cursors.Default, form.Cursor);
             form.Controls["tb_Port"].Text = FreePort().ToString();
             Assert.Equal("Error", Click("bt_Connect"));
             Assert.NotEqual(0, LastError());
