@@ -175,7 +175,7 @@ namespace Setup_Wifi_Info
             this.bt_Setwifipasswd.TabIndex = 14;
             this.bt_Setwifipasswd.Text = "Set_wifipasswd";
             this.bt_Setwifipasswd.UseVisualStyleBackColor = true;
-            this.bt_Setwifipasswd.Click += new System.EventHandler(this.bt_Setwifidhcppwd_Click);
+            this.bt_Setwifipasswd.Click += new System.EventHandler(this.bt_Setwifipasswd_Click);
             // 
             // bt_Getwifipasswd
             // 
@@ -185,7 +185,7 @@ namespace Setup_Wifi_Info
             this.bt_Getwifipasswd.TabIndex = 13;
             this.bt_Getwifipasswd.Text = "Get_wifipasswd";
             this.bt_Getwifipasswd.UseVisualStyleBackColor = true;
-            this.bt_Getwifipasswd.Click += new System.EventHandler(this.bt_Getwifidhcppwd_Click);
+            this.bt_Getwifipasswd.Click += new System.EventHandler(this.bt_Getwifipasswd_Click);
             // 
             // tb_wifipasswd
             // 

@@ -220,11 +220,7 @@ namespace Setup_Wifi_Info
             this.Cursor = Cursors.Default;
         }
 
-        /// <summary>
-        /// Despite the "dhcppwd" in its name, this handler reads the wireless password. It is wired
-        /// to the Get_wifipasswd button.
-        /// </summary>
-        private void bt_Getwifidhcppwd_Click(object sender, EventArgs e)
+        private void bt_Getwifipasswd_Click(object sender, EventArgs e)
         {
             if (bIsConnected == false)
             {
@@ -252,11 +248,7 @@ namespace Setup_Wifi_Info
             this.Cursor = Cursors.Default;
         }
 
-        /// <summary>
-        /// Despite the "dhcppwd" in its name, this handler writes the wireless password. It is
-        /// wired to the Set_wifipasswd button.
-        /// </summary>
-        private void bt_Setwifidhcppwd_Click(object sender, EventArgs e)
+        private void bt_Setwifipasswd_Click(object sender, EventArgs e)
         {
             if (bIsConnected == false)
             {
