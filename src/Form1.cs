@@ -119,7 +119,7 @@ namespace Setup_Wifi_Info
                 MessageBox.Show("Please connect the device first", "Error");
                 return;
             }
-            string sdwEnrollNumber = "";
+            string strValue = "";
             int idwErrorCode = 0;
             string strSSID = "SSID";
             if (bIsNewStructDevice == true)
@@ -138,9 +138,9 @@ namespace Setup_Wifi_Info
             this.Cursor = Cursors.WaitCursor;
             // The trimmed text is what gets written, so leading or trailing spaces in an SSID are
             // dropped.
-            sdwEnrollNumber = tb_SSID.Text.Trim();
+            strValue = tb_SSID.Text.Trim();
             
-            if (axCZKEM1.SetSysOption(iMachineNumber, strSSID, sdwEnrollNumber))//This method is only supported for device of TFT screen.
+            if (axCZKEM1.SetSysOption(iMachineNumber, strSSID, strValue))//This method is only supported for device of TFT screen.
             {
                 MessageBox.Show("Set SSID info successfull!");
             }
